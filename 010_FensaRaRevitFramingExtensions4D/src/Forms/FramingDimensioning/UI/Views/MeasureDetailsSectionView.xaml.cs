@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+
+using FensaRa.Wpf.Controls.Post;
+
+namespace FensaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
+{
+    /// <summary>
+    /// Interaction logic for MeasureDetailsSectionView.xaml
+    /// </summary>
+    public partial class MeasureDetailsSectionView : UserControl
+    {
+        /// <summary>
+        /// The code-behind holds no logic; all content comes from the XAML.
+        /// </summary>
+        public MeasureDetailsSectionView()
+        {
+            InitializeComponent();
+        }
+    }
+}

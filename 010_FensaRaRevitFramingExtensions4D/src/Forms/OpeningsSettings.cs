@@ -1,0 +1,16 @@
+using FensaRa.CommonControls.UI.TreeConfiguration.Classes;
+
+namespace FensaRa.Revit.FramingExtensions4D.Forms
+{
+    public class OpeningsSettings
+    {
+
+
+        string CurrentNode = "Main";
+        string CurrentTab = "InView";
+        public OpeningsSettings()
+        {
+
+        }
+    }
+}

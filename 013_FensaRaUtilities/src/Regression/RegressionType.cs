@@ -1,0 +1,12 @@
+namespace FensaRa.Utilities.Regression
+{
+    /// <summary>
+    /// Curve shapes offered for regression.
+    /// </summary>
+    public enum RegressionType
+    {
+        Linear,
+        Logarithmic,
+        Power
+    }
+}

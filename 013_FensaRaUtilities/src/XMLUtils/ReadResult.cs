@@ -1,0 +1,11 @@
+namespace FensaRa.Utilities.XMLUtils
+{
+    /// <summary>
+    /// Outcome of an XML read.
+    /// </summary>
+    public enum ReadResult
+    {
+        Success,
+        Failed
+    }
+}
