@@ -1,0 +1,4 @@
+using Xunit;
+
+// The settings under test live in the AppDomain, which all tests share.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
