@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace Ac.WpfControls
+{
+    /// <summary>
+    /// An up-down box for whole numbers; its look comes from its style.
+    /// </summary>
+    public class IntegerUpDown : Control
+    {
+    }
+}
