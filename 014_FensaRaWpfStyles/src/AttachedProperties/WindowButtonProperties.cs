@@ -15,9 +15,9 @@ namespace FensaRa.Wpf.Styles.AttachedProperties
                 "MinimizeVisible", typeof(Visibility), typeof(WindowButtonProperties),
                 new FrameworkPropertyMetadata(Visibility.Visible));
 
-        public static double GetMinimizeVisible(DependencyObject obj)
+        public static Visibility GetMinimizeVisible(DependencyObject obj)
         {
-            return (double)obj.GetValue(MinimizeVisibleProperty);
+            return (Visibility)obj.GetValue(MinimizeVisibleProperty);
         }
 
         /// <summary>
@@ -34,9 +34,9 @@ namespace FensaRa.Wpf.Styles.AttachedProperties
                 "MaximizeVisible", typeof(Visibility), typeof(WindowButtonProperties),
                 new FrameworkPropertyMetadata(Visibility.Visible));
 
-        public static double GetMaximizeVisible(DependencyObject obj)
+        public static Visibility GetMaximizeVisible(DependencyObject obj)
         {
-            return (double)obj.GetValue(MaximizeVisibleProperty);
+            return (Visibility)obj.GetValue(MaximizeVisibleProperty);
         }
 
         /// <summary>

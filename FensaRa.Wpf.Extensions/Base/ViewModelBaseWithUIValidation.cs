@@ -1,0 +1,9 @@
+namespace FensaRa.Wpf.Extensions.Base
+{
+    /// <summary>
+    /// Base of the view models whose screens validate their input.
+    /// </summary>
+    public abstract class ViewModelBaseWithUIValidation : ViewModelBase
+    {
+    }
+}
