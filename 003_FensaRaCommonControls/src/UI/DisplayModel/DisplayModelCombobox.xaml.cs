@@ -1,4 +1,3 @@
-using FensaRa.Common.Model.Repository;
 using System.Windows;
 using System.Windows.Controls;
 
