@@ -1,4 +1,3 @@
-using FensaRa.CommonControls.UI.TreeConfiguration.Classes;
 
 namespace FensaRa.Revit.FramingExtensions4D.Forms
 {

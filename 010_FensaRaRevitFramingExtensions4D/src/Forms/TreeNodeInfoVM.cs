@@ -1,4 +1,3 @@
-using FensaRa.Wpf.Extensions.WPFControls;
 using System.Windows;
 
 namespace FensaRa.Revit.FramingExtensions4D.Forms

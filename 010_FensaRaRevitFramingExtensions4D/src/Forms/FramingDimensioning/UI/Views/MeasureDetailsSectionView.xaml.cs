@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using FensaRa.Wpf.Controls.Post;
 
 namespace FensaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 {

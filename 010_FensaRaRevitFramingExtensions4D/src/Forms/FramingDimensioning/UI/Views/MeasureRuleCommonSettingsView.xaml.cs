@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using FensaRa.Wpf.Controls.Post;
 using GongSolutions.Wpf.DragDrop;
 
 namespace FensaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views

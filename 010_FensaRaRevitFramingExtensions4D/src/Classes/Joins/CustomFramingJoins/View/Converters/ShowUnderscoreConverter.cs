@@ -1,5 +1,4 @@
 using FensaRa.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.ViewModel;
-using FensaRa.Repository.Configuration;
 using FensaRa.Wpf.Extensions.Base;
 using System;
 using System.Globalization;
