@@ -47,9 +47,8 @@ namespace FensaRa.Revit.FramingExtensions4D
             Init();
         }
 
-        public PointBasedFaceOrHostedFilterComboboxVm()
+        public PointBasedFaceOrHostedFilterComboboxVm() : this(new FilterElementsConfiguration())
         {
-            Init();
         }
 
         private void Init()

@@ -31,11 +31,12 @@ namespace FensaRa.Revit.FramingExtensions4D.Classes.Validation.FrameHost
         public Element FrameHost { get; set; }
 
         /// <summary>
-        /// Always reads the stored type's name; assigned values are discarded.
+        /// Always reads the stored type's name, or null when no type is stored; assigned values are
+        /// discarded.
         /// </summary>
         public override string ElementName
         {
-            get => Element.Name;
+            get => Element?.Name;
             set { }
         }
 

@@ -115,6 +115,7 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
                         .ToArray();
                 }
 
+                return list.ToArray();
             }
             catch
             {
@@ -133,7 +134,13 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
             var b = true;
             try
             {
-                if (_isLineBased || !_isXAxis)
+                if (_isLineBased && _isXAxis)
+                {
+                    b = !IsFixedSpacing(direction)
+                        && !IsRelativeDistance(direction)
+                        && !IsFixedMaxSpacing(direction);
+                }
+                else if (_isLineBased || !_isXAxis)
                 {
                     b = !IsFixedSpacing(direction);
 

@@ -71,14 +71,14 @@ namespace FensaRa.Revit.FramingExtensions4D.Classes.Framing.FramingServices.Mark
                 }
                 else
                 {
-                        FmModuleWriter.SetFmModuleParameters(fs2.GetAllBeams(_doc), "", "");
+                        FmModuleWriter.SetFmModuleParameters(GetEndModuleBeams(fs2), "", "");
                     }
 
                 }
             }
             catch
             {
-                return;
+                throw;
             }
         }
 

@@ -20,8 +20,8 @@ public class CustomJoinVm : CustomJoinVmBase, IXmlConfigurationWithPersistance<C
 
     /// <summary>
     /// Writes to the Identity's config folder as name.xml, or ConfigurationName.xml when name is
-    /// blank or whitespace. The folder is created first so the write has a target. Exceptions are
-    /// swallowed and the result is always true.
+    /// blank or whitespace. The folder is created first so the write has a target. The result is
+    /// false when the folder cannot be created or the file cannot be written.
     /// </summary>
     public bool Persist(string name = "")
     {
@@ -44,7 +44,7 @@ public class CustomJoinVm : CustomJoinVmBase, IXmlConfigurationWithPersistance<C
         }
         catch 
         {
-
+            return false;
         }
 
         return true;
