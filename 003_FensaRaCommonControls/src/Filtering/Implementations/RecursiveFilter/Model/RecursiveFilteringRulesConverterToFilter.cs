@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Ac.Gui.Forms;
 using FensaRa.BimCore.Filtering.ParameterFilters.Implementations;
 using FensaRa.Common.Filtering.Implementations;
 using FensaRa.Common.Filtering.Interfaces;
@@ -53,10 +54,11 @@ namespace FensaRa.CommonControls.Filtering.Implementations.RecursiveFilter.Model
             }
             catch (Exception e)
             {
+                ExceptionHandler.Show(e);
             }
 
-            // Any exception, including one from a nested set, discards all rules and yields a
-            // filter that applies none.
+            // Any exception, including one from a nested set, is shown to the user; the rules of
+            // the set that failed are then dropped and it yields a filter that applies none.
             return new EmptyFilter<TElement>();
         }
     }
