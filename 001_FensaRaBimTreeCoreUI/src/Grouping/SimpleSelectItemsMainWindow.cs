@@ -36,11 +36,11 @@ namespace FensaRa.BimTreeCore.UI.Grouping
       mainViewModelBase.Close -= this.CloseView;
       mainViewModelBase.CloseView(true);
     }
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
       // Only valid on a window shown with ShowDialog. Setting it raises Closing, so the view
       // model's CanClose can still veto here.
-      this.DialogResult = b;
+      this.DialogResult = dialogResult;
       ( (ViewModelBase)this.DataContext ).Close -= this.CloseView;
       this.Close();
     }

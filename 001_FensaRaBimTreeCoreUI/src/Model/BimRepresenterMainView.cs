@@ -38,9 +38,9 @@ namespace FensaRa.BimTreeCore.UI.Model
       mainViewModelBase.Close -= this.CloseView;
       mainViewModelBase.CloseView(true);
     }
-    private void CloseView(bool b)
+    private void CloseView(bool dialogResult)
     {
-      this.DialogResult = b;
+      this.DialogResult = dialogResult;
       ( (BimRepresenterModel)this.DataContext ).Close -= CloseView;
       this.Close();
     }

@@ -36,9 +36,9 @@ namespace FensaRa.BimTreeCore.UI.ParametersSelection
       mainViewModelBase.Close -= this.CloseView;
       mainViewModelBase.CloseView(true);
     }
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
-      this.DialogResult = b;
+      this.DialogResult = dialogResult;
       ( (ViewModelBase)this.DataContext ).Close -= this.CloseView;
       this.Close();
     }
