@@ -45,8 +45,8 @@ namespace FensaRa.CommonControls.Filtering.Implementations.RecursiveFilter.Model
                     {
                         // Each nested set becomes one sub-filter combined by its own
                         // BooleanOperation; the recursion stops at sets with null RecursiveSets.
-                        var f = ConstructRecursiveFilter(recursiveSet, availableFilters,filterComposition);
-                        filterComposition.Filters.Add(f);
+                        var subFilter = ConstructRecursiveFilter(recursiveSet, availableFilters,filterComposition);
+                        filterComposition.Filters.Add(subFilter);
                     }
                 }
 
