@@ -168,13 +168,13 @@ namespace FensaRa.DataAnalytics.GoogleAnalytics
             // Get the selected combo box value and change its format to reduce size and remove annoying redundancies.
             string comboBoxSelectedValue = "";
             object selectedValue = comboBox.SelectedValue;
-            if (selectedValue is Common.Model.DisplayModel)
+            if (selectedValue is Common.Model.DisplayModel displayModel)
             {
-                return (selectedValue as Common.Model.DisplayModel).Name;
+                return displayModel.Name;
             }
-            else if (selectedValue is string)
+            else if (selectedValue is string selectedText)
             {
-                return selectedValue as string;
+                return selectedText;
             }
             else
             {
