@@ -7,11 +7,11 @@ namespace Ac.Revit.SmartBrowserDock.Common.Construction
     /// Builds each T by delegating to the function given at construction, so one factory type
     /// serves any construction logic.
     /// </summary>
-    public class QuickFactory<T, THeper> : IFactory<T, THeper>
+    public class QuickFactory<T, THelper> : IFactory<T, THelper>
     {
-        private Func<THeper, T> _factoryMethod;
+        private Func<THelper, T> _factoryMethod;
 
-        public QuickFactory(Func<THeper, T> factoryMethod)
+        public QuickFactory(Func<THelper, T> factoryMethod)
         {
             // Rejecting null here means Construct never has to check the delegate.
             if (factoryMethod == null)
@@ -21,7 +21,7 @@ namespace Ac.Revit.SmartBrowserDock.Common.Construction
             _factoryMethod = factoryMethod;
         }
 
-        public T Construct(THeper helper)
+        public T Construct(THelper helper)
         {
             return _factoryMethod.Invoke(helper);
         }
