@@ -29,13 +29,12 @@ namespace FensaRa.Revit.Extentions.Common.Controls.RoomData.HellperClasses
                         // matching layer wins.
                         while (iter.MoveNext())
                         {
-                            var current = iter.Current;
-                            CompoundStructureLayer csl = current as CompoundStructureLayer;
+                            CompoundStructureLayer csl = iter.Current;
                             _ = ElementIdWrapper.Create(id);
                             Element e = oWall.Document.GetElement(csl.MaterialId.IntOrLong());
-                            if (e is Material)
+                            if (e is Material material)
                             {
-                                m = e as Material;
+                                m = material;
                             }
                         }
                     }
@@ -69,13 +68,12 @@ namespace FensaRa.Revit.Extentions.Common.Controls.RoomData.HellperClasses
                         var iter = cslayers.GetEnumerator();
                         while (iter.MoveNext())
                         {
-                            var current = iter.Current;
-                            CompoundStructureLayer csl = current as CompoundStructureLayer;
+                            CompoundStructureLayer csl = iter.Current;
                             _ = ElementIdWrapper.Create(id);
                             Element e = oWall.Document.GetElement(csl.MaterialId.IntOrLong());
-                            if (e is Material)
+                            if (e is Material material)
                             {
-                                m = e as Material;
+                                m = material;
                                 // Stopping at the first match is the only difference from the
                                 // interior lookup, which keeps the last match instead.
                                 break;
