@@ -1,7 +1,6 @@
 using System.Collections.Generic;
-using Bridato = Autodesk.Revit.DB;
+using DB = Autodesk.Revit.DB;
 
-using Core = FensaRa.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 using Fac = FensaRa.Common.ValueProviders.Implementations;
 using FensaRa.Revit.FramingDimensioning.DataAccess.Repositories;
 using Rul = FensaRa.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
@@ -15,16 +14,16 @@ namespace FensaRa.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasure
     /// Measures one element with the configured rule and dimension style, drawing into the given
     /// view or, when that is null, into the view chosen by ElementMeasurerGeneric's own default.
     /// </summary>
-    public class SingleElementMeasurerGeneric : IElementMeasurer<Bridato.Element>
+    public class SingleElementMeasurerGeneric : IElementMeasurer<DB.Element>
     {
         private DocumentContainer _docH;
         private Rul.ElementMeasureRule _measurementRule;
         private DimensionTypesRepository _dimensionTypeProvider;
 
-        private Bridato.View _view;
+        private DB.View _view;
 
         public SingleElementMeasurerGeneric(DocumentContainer docH, Rul.ElementMeasureRule rule, 
-            DimensionTypesRepository dimensionTypeProvider, Bridato.View view)
+            DimensionTypesRepository dimensionTypeProvider, DB.View view)
         {
             _docH = docH;
             _measurementRule = rule;
@@ -35,9 +34,9 @@ namespace FensaRa.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasure
         /// <summary>
         /// Returns null, not an empty list, when item is null.
         /// </summary>
-        public IEnumerable<Bridato.Dimension> Measure(Bridato.Element item)
+        public IEnumerable<DB.Dimension> Measure(DB.Element item)
         {
-            IList<Bridato.Dimension> dimensions = null;
+            IList<DB.Dimension> dimensions = null;
             if (item != null)
             {
                 ElementMeasurerGeneric measurer = null; 
@@ -45,7 +44,7 @@ namespace FensaRa.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasure
                 // MeasureElement, so both use the same view.
                 if (_view != null)
                 {
-                    measurer = new ElementMeasurerGeneric(_docH.UiDoc, new Fac.QuickProvider<Bridato.View>(_view));
+                    measurer = new ElementMeasurerGeneric(_docH.UiDoc, new Fac.QuickProvider<DB.View>(_view));
                 }
                 else
                 {
