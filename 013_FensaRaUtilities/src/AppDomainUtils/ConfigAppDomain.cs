@@ -20,7 +20,7 @@ namespace FensaRa.Utilities.AppDomainUtils
     /// </summary>
     public static string GetComponentLibaryPathToMetricOrImperial()
     {
-      return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.LibraryPathFull", "").ToString();
+      return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.LibraryPathFull", "");
     }
 
     public static void SetComponentLibaryPath(string path)
@@ -36,7 +36,7 @@ namespace FensaRa.Utilities.AppDomainUtils
 
     public static string GetComponentLibaryPath()
     {
-      return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.LibraryPath", "").ToString();
+      return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.LibraryPath", "");
     }
 
 		public static void SetComponentLibaryPathDomain(string path)
@@ -53,7 +53,7 @@ namespace FensaRa.Utilities.AppDomainUtils
     {
       try
       {
-        return GetValue("FensaRa.Domain.LibraryPath", "").ToString();
+        return GetValue("FensaRa.Domain.LibraryPath", "");
       }
       catch
       {
@@ -65,7 +65,7 @@ namespace FensaRa.Utilities.AppDomainUtils
     {
       try
       {
-        return GetValue("Ac.Domain.DataFolderPath", "").ToString();
+        return GetValue("Ac.Domain.DataFolderPath", "");
       }
       catch
       {
@@ -91,21 +91,21 @@ namespace FensaRa.Utilities.AppDomainUtils
 		/// <summary>
 		/// Returns the stored object's ToString(), so a non-string value placed under the same key
 		/// by other code still comes back as text. A missing key or a failed read yields
-		/// defaulValue.
+		/// defaultValue.
 		/// </summary>
-		public static string GetValue(string code, string defaulValue)
+		public static string GetValue(string code, string defaultValue)
 		{
 			try
 			{
-				object @object = System.AppDomain.CurrentDomain.GetData(code);
-				if (@object != null)
+				object data = System.AppDomain.CurrentDomain.GetData(code);
+				if (data != null)
 				{
-					return @object.ToString();
+					return data.ToString();
 				}
-				return defaulValue;
+				return defaultValue;
 			}
 			catch { }
-			return defaulValue;
+			return defaultValue;
 		}
 
     /// <summary>
@@ -189,7 +189,7 @@ namespace FensaRa.Utilities.AppDomainUtils
 
 		public static string GetComponentDisplayName()
 		{
-			return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.ComponentDisplayName", "").ToString();
+			return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.ComponentDisplayName", "");
 		}
 
 		public static void SetActiveFunction(string value)
@@ -198,12 +198,12 @@ namespace FensaRa.Utilities.AppDomainUtils
 		}
 
 		public static string GetActiveFunction() {
-			return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.ActiveFunction", "").ToString();
+			return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.ActiveFunction", "");
 		}
     public static string GetComponentName()
     {
       // Falls back to "tools4revit" when no component name has been stored.
-      return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.ComponentName", "tools4revit").ToString();
+      return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.ComponentName", "tools4revit");
     }
 
 		public static void SetDisplayVersion(string displayVersion)
@@ -213,17 +213,17 @@ namespace FensaRa.Utilities.AppDomainUtils
 
 		public static string GetDisplayVersion()
 		{
-			return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.DisplayVersion", "").ToString();
+			return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.DisplayVersion", "");
 		}
 
-		public static void SetComponentProgramDataForlder(string programDataForlder)
+		public static void SetComponentProgramDataForlder(string programDataFolder)
 		{
-			SetValue("PelreLiaRevitBidExtentionsZALVEDOR.ProgramDataForlder", programDataForlder);
+			SetValue("PelreLiaRevitBidExtentionsZALVEDOR.ProgramDataForlder", programDataFolder);
 		}
 
 		public static string GetComponentProgramDataForlder()
 		{
-			return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.ProgramDataForlder", "").ToString();
+			return GetValue("PelreLiaRevitBidExtentionsZALVEDOR.ProgramDataForlder", "");
 		}
 
 		/// <summary>
