@@ -16,7 +16,7 @@ namespace FensaRa.Wpf.Styles.AttachedProperties
         public static readonly DependencyProperty CornerRadiusProperty =
             DependencyProperty.RegisterAttached(
                 "RoundedCornerRadius", typeof(double), typeof(AdditionalProperties),
-                new FrameworkPropertyMetadata((double)0));
+                new FrameworkPropertyMetadata(0d));
 
         public static double GetRoundedCornerRadius(DependencyObject obj)
         {
