@@ -9,9 +9,9 @@ namespace FensaRa.Geometry.Comparers
     /// </summary>
     public class XYZIEqualityComparer : IEqualityComparer<XYZ>
     {
-        public bool Equals(XYZ b1, XYZ b2)
+        public bool Equals(XYZ point1, XYZ point2)
         {
-            if (b1.IsAlmostEqualTo(b2))
+            if (point1.IsAlmostEqualTo(point2))
             {
                 return true;
             }
@@ -22,7 +22,7 @@ namespace FensaRa.Geometry.Comparers
         /// <summary>
         /// Every point falls in one hash bucket, so lookups degrade to linear scans.
         /// </summary>
-        public int GetHashCode(XYZ bx)
+        public int GetHashCode(XYZ point)
         {
             // Points that are almost equal must share a hash code, so a constant is used.
             return 0;
