@@ -18,7 +18,7 @@ namespace FensaRa.Wpf.Preload
     public static class Preloader
     {
         /// <summary>
-        /// Preload external xaml themes and initialize impotant objects.
+        /// Preload external xaml themes and initialize important objects.
         /// </summary>
         public static void Load()
         {
@@ -27,20 +27,20 @@ namespace FensaRa.Wpf.Preload
             Wpf.Extensions.WpfStylesPreload styles1 = new Wpf.Extensions.WpfStylesPreload();
             Wpf.Styles.WpfStylesPreload styles2 = new Styles.WpfStylesPreload();
             Wpf.Controls.Preload controls = new Controls.Preload();
-            Wpf.Common.Preload other = new Common.Preload();
+            Wpf.Common.Preload common = new Common.Preload();
 
             // preload IntegerUpDown
             IntegerUpDown integerUpDown = new IntegerUpDown();
 
             // preload behaviors
-            TextChangedBehavior _textChanged =
+            TextChangedBehavior textChanged =
                 new TextChangedBehavior();
 
             // preload help item
-            HelpItem _helpItem = new HelpItem();
+            HelpItem helpItem = new HelpItem();
 
             // load a Microsoft.Xaml.Behaviors.Media.PlaySoundAction
-            PlaySoundAction _soundAct = new PlaySoundAction();
+            PlaySoundAction soundAction = new PlaySoundAction();
         }
     }
 }
