@@ -33,15 +33,15 @@ namespace FensaRa.Revit.FramingExtensions4D.Classes.Framing.Host
             {
                 // Only the one given part is bound, so at most one layer entry should carry it;
                 // layer order follows BottomToTop.
-                List<Tuple<CompoundStructureLayerInfo, List<Part>>> dict = HostObjectProfileUtilities.BindLayersWithParts(
+                List<Tuple<CompoundStructureLayerInfo, List<Part>>> layersWithParts = HostObjectProfileUtilities.BindLayersWithParts(
                     HostObjectProfileUtilities.GetAllLayers(frameHost.ParentHost),
                     new List<Part> { part }, 
                     frameHost.Fv.BottomToTop);
 
                 // If no tuple holds a part, Find returns null and reading Item1 throws; the catch
                 // below turns that into a null result.
-                if (dict != null && dict.Any())
-                    return dict
+                if (layersWithParts != null && layersWithParts.Any())
+                    return layersWithParts
                         .Find(x => x.Item2.Any())
                         .Item1;
             }

@@ -16,7 +16,7 @@ namespace FensaRa.Revit.FramingExtensions4D.Classes.Framing.Nogging
         /// passed to the base class.
         /// </summary>
         public ElementToSplitInfo(Line segmentLine, string segmentUid, FamilyInstance segmentBeam, 
-            double gap, StudType typeOStud = StudType.INVALID, ItemInJoinVm item = null) : base(segmentLine, segmentUid, segmentBeam, typeOStud)
+            double gap, StudType studType = StudType.INVALID, ItemInJoinVm item = null) : base(segmentLine, segmentUid, segmentBeam, studType)
         {
             CustomItemRepresentingBeam = item;
             Gap = gap;

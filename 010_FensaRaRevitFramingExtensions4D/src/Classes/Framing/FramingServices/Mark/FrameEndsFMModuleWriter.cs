@@ -37,41 +37,41 @@ namespace FensaRa.Revit.FramingExtensions4D.Classes.Framing.FramingServices.Mark
             {
                 // Find returns the first segment on that side, or null, in which case that side is
                 // skipped.
-                EndFrameSegment frameSegment = sideSegments.Find(x => x.Side == FrameSide.Left);
+                EndFrameSegment leftSegment = sideSegments.Find(x => x.Side == FrameSide.Left);
 
-                if(frameSegment != null)
+                if(leftSegment != null)
                 {
-                if (FrameEndTypeUtils.IsCustomJoin(frameSegment.EndType))
+                if (FrameEndTypeUtils.IsCustomJoin(leftSegment.EndType))
                 {
                     // Custom joints mark the end beams and the L-connection nogging bays attached
                     // on this side with the segment's module mark.
-                    new CustomJoinFmModuleManager(frameSegment.ConnectionConfig.CustomConnection).
-                        SetFmModuleParameters(frameSegment.GetAllBeams(_doc), 
-                        GetAttachedNoggingBaysToFrameSide(frameSegment.Side,_frame,_doc), 
-                        FmModuleWriter.GetFrameEndSegmentFmModuleMark(frameSegment, _wallMark));
+                    new CustomJoinFmModuleManager(leftSegment.ConnectionConfig.CustomConnection).
+                        SetFmModuleParameters(leftSegment.GetAllBeams(_doc), 
+                        GetAttachedNoggingBaysToFrameSide(leftSegment.Side,_frame,_doc), 
+                        FmModuleWriter.GetFrameEndSegmentFmModuleMark(leftSegment, _wallMark));
                 }
                 else
                 {
                         // Standard ends pass the end beams together with their attached bays, with
                         // empty strings as both mark values.
-                        FmModuleWriter.SetFmModuleParameters(GetEndModuleBeams(frameSegment), "", "");
+                        FmModuleWriter.SetFmModuleParameters(GetEndModuleBeams(leftSegment), "", "");
                     }
                 }
 
-                EndFrameSegment fs2 = sideSegments.Find(x => x.Side == FrameSide.Right);
+                EndFrameSegment rightSegment = sideSegments.Find(x => x.Side == FrameSide.Right);
 
-                if(fs2 != null)
+                if(rightSegment != null)
                 {
-                    if (FrameEndTypeUtils.IsCustomJoin(fs2.EndType))
+                    if (FrameEndTypeUtils.IsCustomJoin(rightSegment.EndType))
                 {
-                    new CustomJoinFmModuleManager(fs2.ConnectionConfig.CustomConnection).
-                        SetFmModuleParameters(fs2.GetAllBeams(_doc), 
-                        GetAttachedNoggingBaysToFrameSide(fs2.Side,_frame,_doc),
-                        FmModuleWriter.GetFrameEndSegmentFmModuleMark(fs2, _wallMark));
+                    new CustomJoinFmModuleManager(rightSegment.ConnectionConfig.CustomConnection).
+                        SetFmModuleParameters(rightSegment.GetAllBeams(_doc), 
+                        GetAttachedNoggingBaysToFrameSide(rightSegment.Side,_frame,_doc),
+                        FmModuleWriter.GetFrameEndSegmentFmModuleMark(rightSegment, _wallMark));
                 }
                 else
                 {
-                        FmModuleWriter.SetFmModuleParameters(GetEndModuleBeams(fs2), "", "");
+                        FmModuleWriter.SetFmModuleParameters(GetEndModuleBeams(rightSegment), "", "");
                     }
 
                 }
@@ -107,13 +107,13 @@ namespace FensaRa.Revit.FramingExtensions4D.Classes.Framing.FramingServices.Mark
 
                 foreach (NoggingsManager nm in lBayManagers)
                 {
-                    BaysPossitionType possitionType = BayCountUtils.GetLBayPosition(frame, nm.Settings.Settings.BayPossition);
+                    BaysPossitionType positionType = BayCountUtils.GetLBayPosition(frame, nm.Settings.Settings.BayPossition);
 
                     // && binds tighter than ||, so a Both position matches either side. For
                     // example, a Both bay is returned for Left and again for Right.
-                    if ((side == FrameSide.Left && possitionType == BaysPossitionType.StartSide) || 
-                        side == FrameSide.Right && possitionType == BaysPossitionType.EndSide || 
-                        possitionType == BaysPossitionType.Both)
+                    if ((side == FrameSide.Left && positionType == BaysPossitionType.StartSide) || 
+                        side == FrameSide.Right && positionType == BaysPossitionType.EndSide || 
+                        positionType == BaysPossitionType.Both)
                     {
                         result.AddRange(nm.GetAllBeams(doc));
                     }

@@ -35,30 +35,30 @@ public class CustomJoinRotations : MarkupExtension, IMultiValueConverter
         EnumerationMember[] list = Array.Empty<EnumerationMember>();
 
 
-        if (values[0] is Visibility visib)
+        if (values[0] is Visibility visibility)
         {
-            if (values[1] is EnumerationMember[] vals)
+            if (values[1] is EnumerationMember[] members)
             {
                 // Hidden or collapsed offers only 0 and 90; visible offers all four quarter turns.
-                if (visib == Visibility.Collapsed || visib == Visibility.Hidden)
+                if (visibility == Visibility.Collapsed || visibility == Visibility.Hidden)
                 {
-                    list = vals.Where(x =>
+                    list = members.Where(x =>
                         {
                             // A member whose Value is not a Rotation is filtered as
                             // default(Rotation) and sorts as 0.
                             var rotation = x.Value is Rotation r ? r : default(Rotation);
                             return rotation == Rotation.Rotate0 || rotation == Rotation.Rotate90;
                         })
-                        .OrderBy(x => x.Value is Rotation ? (int)(Rotation)x.Value : 0).ToArray();
+                        .OrderBy(x => x.Value is Rotation r ? (int)r : 0).ToArray();
                 }
                 else
                 {
-                    list = vals.Where(x =>
+                    list = members.Where(x =>
                         {
                             var rotation = x.Value is Rotation r ? r : default(Rotation);
                             return rotation == Rotation.Rotate0 || rotation == Rotation.Rotate90 || rotation == Rotation.Rotate180 || rotation == Rotation.Rotate270;
                         })
-                        .OrderBy(x => x.Value is Rotation ? (int)(Rotation)x.Value : 0).ToArray();
+                        .OrderBy(x => x.Value is Rotation r ? (int)r : 0).ToArray();
                 }
             }
         }
