@@ -64,12 +64,11 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
         // Configura las esquinas en sharp
         private void SetWindowSharpCorners(IntPtr hwnd)
         {
-            int hr = 0;
             var preference = DwmWindowCornerPreference.DWMWCP_DONOTROUND;
             // Attribute 33 is the window corner preference; the enum value is passed as a 4-byte
-            // int. The returned HRESULT is kept but not checked, so on systems without this
+            // int. The returned HRESULT is not checked, so on systems without this
             // attribute the call has no effect.
-            hr = DwmSetWindowAttribute(hwnd, 33, ref preference, Marshal.SizeOf(typeof(int)));
+            DwmSetWindowAttribute(hwnd, 33, ref preference, Marshal.SizeOf(typeof(int)));
         }
 
         private void OnCloseClick(object sender, RoutedEventArgs e)
@@ -80,19 +79,19 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 
         protected void OnWindowSizeChanged(object sender, SizeChangedEventArgs e)
         {
-            double altSizeChanged = e.NewSize.Width;
-            double altPrevious = e.PreviousSize.Width;
+            double newWidth = e.NewSize.Width;
+            double previousWidth = e.PreviousSize.Width;
 
             // this event and method is called 2 times.
-            // first initialized altPrevious = 0 but second no.
+            // first initialized previousWidth = 0 but second no.
             
-            if (_widthOnStart == 0 && altPrevious != 0)
+            if (_widthOnStart == 0 && previousWidth != 0)
             {
-                _widthOnStart = altSizeChanged;
+                _widthOnStart = newWidth;
 
                 SizeToContent = System.Windows.SizeToContent.Height;
 
-                this.Width = altSizeChanged;
+                this.Width = newWidth;
 
                 // A collapse requested before the width was known is applied now that
                 // _widthOnStart holds the expanded width to return to.
