@@ -5,7 +5,7 @@ using System.Resources;
 using FensaRa.CommonControls.UI;
 using FensaRa.Common.Model;
 using FensaRa.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
-using Compr = FensaRa.CommonControls.UI.DisplayModel;
+using DisplayModelControls = FensaRa.CommonControls.UI.DisplayModel;
 using RuleAttribs = FensaRa.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 
 namespace FensaRa.Revit.FramingExtensions4D
@@ -14,7 +14,7 @@ namespace FensaRa.Revit.FramingExtensions4D
     /// Offers All, face-based only or hosted only for point-based elements. The selection is stored
     /// on the filter configuration, not in this view model.
     /// </summary>
-    public class PointBasedFaceOrHostedFilterComboboxVm : Compr.ComboBoxVm<RuleAttribs.PointFaceOrHostBasedFilter>
+    public class PointBasedFaceOrHostedFilterComboboxVm : DisplayModelControls.ComboBoxVm<RuleAttribs.PointFaceOrHostBasedFilter>
     {
         private readonly FilterElementsConfiguration _model;
 

@@ -16,65 +16,65 @@ namespace FensaRa.Revit.FramingExtensions4D
             // Setting Source loads the file at once. A path not compiled into this assembly throws
             // here, before anything is merged.
             var comboBoxResDict = new ResourceDictionary() 
-            { Source = new Uri($"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\Dictionaries\\ComboBox.xaml", UriKind.RelativeOrAbsolute) };
+            { Source = new Uri("pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\Dictionaries\\ComboBox.xaml", UriKind.RelativeOrAbsolute) };
 
             var headerResDict = new ResourceDictionary()
-            { Source = new Uri($"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\Dictionaries\\HeaderTemplates.xaml", UriKind.RelativeOrAbsolute) };
+            { Source = new Uri("pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\Dictionaries\\HeaderTemplates.xaml", UriKind.RelativeOrAbsolute) };
 
             var assembliesResDict = new ResourceDictionary()
             {
                 Source = new Uri(
-                    $"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\SmartAssemblies\\Templates.xaml",
+                    "pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\SmartAssemblies\\Templates.xaml",
                     UriKind.RelativeOrAbsolute)
             };
 
             var assembliesConfigResDict = new ResourceDictionary()
             {
                 Source = new Uri(
-                    $"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\SmartAssemblies\\ConfigTemplates.xaml",
+                    "pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\SmartAssemblies\\ConfigTemplates.xaml",
                     UriKind.RelativeOrAbsolute)
             };
 
             var partConfigResDict = new ResourceDictionary()
             {
                 Source = new Uri(
-                    $"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\View\\TabTemplates.xaml",
+                    "pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\View\\TabTemplates.xaml",
                     UriKind.RelativeOrAbsolute)
             };
 
             var customJoinsResDict = new ResourceDictionary
             {
                 Source = new Uri(
-                    $"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Classes\\Joins\\CustomFramingJoins\\ViewModel\\CustomJoinVmTabTemplates.xaml",
+                    "pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Classes\\Joins\\CustomFramingJoins\\ViewModel\\CustomJoinVmTabTemplates.xaml",
                     UriKind.RelativeOrAbsolute)
             };
             var hipValleyResDict = new ResourceDictionary
             {
                 Source = new Uri(
-                    $"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Classes\\Roof\\HipValley\\HipValleyConfigVmTabTemplates.xaml",
+                    "pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Classes\\Roof\\HipValley\\HipValleyConfigVmTabTemplates.xaml",
                     UriKind.RelativeOrAbsolute)
             };
 
             var framingDimTabsResDict = new ResourceDictionary()
             {
-                Source = new Uri($"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\FramingDimensioning\\UI\\Resources\\TemplateResources\\TabTemplates.xaml", UriKind.RelativeOrAbsolute)
+                Source = new Uri("pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Forms\\FramingDimensioning\\UI\\Resources\\TemplateResources\\TabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
 
             var frameMarkingResDict = new ResourceDictionary()
             {
-                Source = new Uri($"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Classes\\CNC\\MarkingConfig\\Templates.xaml", UriKind.RelativeOrAbsolute)
+                Source = new Uri("pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Classes\\CNC\\MarkingConfig\\Templates.xaml", UriKind.RelativeOrAbsolute)
             };
 
             var markNumberingResDict = new ResourceDictionary
             {
                 Source = new Uri(
-                    $"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Classes\\Mark\\NumberingSetup\\View\\NumberingSetupTabTemplates.xaml",
+                    "pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\Classes\\Mark\\NumberingSetup\\View\\NumberingSetupTabTemplates.xaml",
                     UriKind.RelativeOrAbsolute)
             };
 
             var trussMarkNumberingResDict = new ResourceDictionary()
             {
-                Source = new Uri($"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\TrussRT\\TrussMemberMark\\View\\TrussMemberMarkTabTemplates.xaml", UriKind.RelativeOrAbsolute)
+                Source = new Uri("pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\TrussRT\\TrussMemberMark\\View\\TrussMemberMarkTabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
 
             // Order matters. For a duplicate key, WPF uses the dictionary merged last, so a key
@@ -100,7 +100,7 @@ namespace FensaRa.Revit.FramingExtensions4D
             var trussMarkNumberingResDict = new ResourceDictionary()
             {
                 Source = new Uri(
-                    $"pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\TrussRT\\TrussMemberMark\\View\\TrussMemberMarkTabTemplates.xaml",
+                    "pack://application:,,,/FensaRa.Revit.FramingExtensions4D;component\\TrussRT\\TrussMemberMark\\View\\TrussMemberMarkTabTemplates.xaml",
                     UriKind.RelativeOrAbsolute)
             };
 

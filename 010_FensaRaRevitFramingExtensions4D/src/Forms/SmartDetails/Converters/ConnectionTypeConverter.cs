@@ -20,8 +20,8 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
         {
             try
             {
-                var temp = values[0] as EnumerationMember[];
-                if (temp != null)
+                var members = values[0] as EnumerationMember[];
+                if (members != null)
                 {
                     Predicate<ConnectionType> isDisallowed = ConnectionTypeExtensions.IsLtJoins;
 
@@ -33,9 +33,9 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
                         // copies, so the wall labels also stay on the source array. If a member is
                         // missing, FirstOrDefault returns null and the exception falls to the
                         // catch, which returns the unfiltered input.
-                        temp.Where(e => (ConnectionType)e.Value == ConnectionType.Horizontal).FirstOrDefault().Description = Ac.Mui.Localization.GetString("labelInteriorExteriortVirtualIntersection");
-                        temp.Where(e => (ConnectionType)e.Value == ConnectionType.HorizontalConnections).FirstOrDefault().Description = Ac.Mui.Localization.GetString("labelIEConnections");
-                        temp.Where(e => (ConnectionType)e.Value == ConnectionType.HorizontalRealIntersection).FirstOrDefault().Description = Ac.Mui.Localization.GetString("labelInteriorExteriortRealIntersection");
+                        members.Where(e => (ConnectionType)e.Value == ConnectionType.Horizontal).FirstOrDefault().Description = Ac.Mui.Localization.GetString("labelInteriorExteriortVirtualIntersection");
+                        members.Where(e => (ConnectionType)e.Value == ConnectionType.HorizontalConnections).FirstOrDefault().Description = Ac.Mui.Localization.GetString("labelIEConnections");
+                        members.Where(e => (ConnectionType)e.Value == ConnectionType.HorizontalRealIntersection).FirstOrDefault().Description = Ac.Mui.Localization.GetString("labelInteriorExteriortRealIntersection");
                     }
 
                     if( ConnectionEnumUtils.IsConfigurationOfCategoryIsAllowedToHaveEndConnections(builtInCategory) )
@@ -52,7 +52,7 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
                     }
 
 
-                    var filteredList = temp.ToList();
+                    var filteredList = members.ToList();
 
                     if (Model.SmartDetailsToolTypeExtensions.IsMepHanges(Model.SmartDetailsGlobalSettings.SmartDetailsToolType))
                     {

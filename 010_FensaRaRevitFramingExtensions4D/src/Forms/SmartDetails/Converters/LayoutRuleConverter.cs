@@ -127,22 +127,22 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
         }
 
 
-        public bool Allow(LayoutRule direction, bool allowsRelativeDistance)
+        public bool Allow(LayoutRule rule, bool allowsRelativeDistance)
         {
             // Starts true, so a rule that no check excludes, or one reached when an exception is
             // thrown, stays allowed.
-            var b = true;
+            var allowed = true;
             try
             {
                 if (_isLineBased && _isXAxis)
                 {
-                    b = !IsFixedSpacing(direction)
-                        && !IsRelativeDistance(direction)
-                        && !IsFixedMaxSpacing(direction);
+                    allowed = !IsFixedSpacing(rule)
+                        && !IsRelativeDistance(rule)
+                        && !IsFixedMaxSpacing(rule);
                 }
                 else if (_isLineBased || !_isXAxis)
                 {
-                    b = !IsFixedSpacing(direction);
+                    allowed = !IsFixedSpacing(rule);
 
                 }
                 else
@@ -150,13 +150,13 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
                     if (_layoutDirection != LayoutDirection.Start
                        && _layoutDirection != LayoutDirection.End)
                     {
-                        b = !IsFixedSpacing(direction);
+                        allowed = !IsFixedSpacing(rule);
                     }
                     else
                     {
 
-                        b = IsFixedSpacing(direction)
-                            || IsFixedNumberAndFixedSpacing(direction);
+                        allowed = IsFixedSpacing(rule)
+                            || IsFixedNumberAndFixedSpacing(rule);
                     }
 
                 }
@@ -165,7 +165,7 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
                 if (SmartDetailsToolTypeExtensions.IsMepHanges(SmartDetailsGlobalSettings.SmartDetailsToolType)
                    && _layoutDirection == LayoutDirection.StartEnd)
                 {
-                    b = b && !IsFixedNumberAndFixedSpacing(direction);
+                    allowed = allowed && !IsFixedNumberAndFixedSpacing(rule);
                 }
 
                 // A bool always parses here, so the relative-distance check always applies.
@@ -174,9 +174,9 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
                 if (argAllowsRelativeDistance.HasValue)
                 {
                     if (!argAllowsRelativeDistance.Value)
-                        b = b && !IsRelativeDistance(direction);
+                        allowed = allowed && !IsRelativeDistance(rule);
                     else
-                        b = b && IsFixedNumberOrRelativeDistance(direction);
+                        allowed = allowed && IsFixedNumberOrRelativeDistance(rule);
                 }
             }
             catch
@@ -184,28 +184,28 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
 
             }
 
-            return b;
+            return allowed;
         }
 
         public LayoutRule GetFirstAllowedValue(bool allowsRelativeDistance)
         {
             // Enum.GetValues yields members in numeric order, so the lowest allowed member wins.
-            foreach (LayoutRule direction in Enum.GetValues(typeof(LayoutRule)))
+            foreach (LayoutRule rule in Enum.GetValues(typeof(LayoutRule)))
             {
-                if (Allow(direction, allowsRelativeDistance))
+                if (Allow(rule, allowsRelativeDistance))
                 {
-                    return direction;
+                    return rule;
                 }
             }
             // Returned when no member passes Allow.
             return LayoutRule.fixednumberAndfixeddistance;
         }
 
-        public static bool IsAllowed(LayoutRule enu)
+        public static bool IsAllowed(LayoutRule rule)
         {
             // Single is hidden only when IsMepHanges holds for the current tool type.
             return !SmartDetailsToolTypeExtensions.IsMepHanges(SmartDetailsGlobalSettings.SmartDetailsToolType)
-                || enu != LayoutRule.Single;
+                || rule != LayoutRule.Single;
         }
 
         /// <summary>

@@ -21,10 +21,10 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Converters
             {
                 return null;
             }
-            var enu = ((Location)values[0]);
+            var location = (Location)values[0];
             // The key drops every "And": a member AAndB looks up globalCaptionAB.
             return Localization.GetString("globalCaption" +
-                                          enu.ToString().Replace("And", ""));
+                                          location.ToString().Replace("And", ""));
         }
 
         public object[] ConvertBack(object value,

@@ -15,13 +15,13 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms.SmartDetails.Model
 
         public InsertedDetailAndHost(
             IEInfo detailInfo,
-            SmartDetailHost hostInfoInfo,
+            SmartDetailHost hostInfo,
             InsertedSmartDetailsByConfig detailsInsertionGroupInHost,
             Element detail,
             SmartDetailHost detailAsHostForOtherDetailsInfo)
         {
             DetailInfo = detailInfo;
-            DetailHostInfo = hostInfoInfo;
+            DetailHostInfo = hostInfo;
             DetailsInsertionGroupInHost = detailsInsertionGroupInHost;
             Detail = detail;
             DetailAsHostForOtherDetailsInfo = detailAsHostForOtherDetailsInfo;
