@@ -31,7 +31,7 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
         /// Left at the enum default until a factory or SetTo assigns it; GetPreviewImage picks its
         /// prefix from this value.
         /// </summary>
-        private Config.ConfigurationType ct;
+        private Config.ConfigurationType _ct;
         /// <summary>
         /// Field initializers run for every instance, so each instance gets its own node objects
         /// and reads its localized captions at construction.
@@ -71,11 +71,11 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
         {
             get
             {
-                return ct;
+                return _ct;
             }
             set
             {
-                ct = value;
+                _ct = value;
             }
         }
         public TreeNodeInfoVM CommonSettings
@@ -395,19 +395,19 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
             // Adds the host prefix to the preview names so they match the keys GetPreviewImage
             // builds for Wood on a non-wall host. A preview name "OpeningFrame" becomes
             // "FloorOpeningFrame". CommonSettings gets a fixed name above instead.
-            string value = "Floor";
-            treeNodesInfoVM.WallFraming.PreviewResourceImage = value + treeNodesInfoVM.WallFraming.PreviewResourceImage;
-            treeNodesInfoVM.WindowFraming.PreviewResourceImage = value + treeNodesInfoVM.WindowFraming.PreviewResourceImage;
-            treeNodesInfoVM.DoorFraming.PreviewResourceImage = value + treeNodesInfoVM.DoorFraming.PreviewResourceImage;
-            treeNodesInfoVM.OpeningFraming.PreviewResourceImage = value + treeNodesInfoVM.OpeningFraming.PreviewResourceImage;
-            treeNodesInfoVM.LConnection.PreviewResourceImage = value + treeNodesInfoVM.LConnection.PreviewResourceImage;
-            treeNodesInfoVM.TConnection.PreviewResourceImage = value + treeNodesInfoVM.TConnection.PreviewResourceImage;
-            treeNodesInfoVM.FConnection.PreviewResourceImage = value + treeNodesInfoVM.FConnection.PreviewResourceImage;
-            treeNodesInfoVM.VConnection.PreviewResourceImage = value + treeNodesInfoVM.VConnection.PreviewResourceImage;
-            treeNodesInfoVM.Ridge.PreviewResourceImage = value + treeNodesInfoVM.Ridge.PreviewResourceImage;
-            treeNodesInfoVM.Nogging.PreviewResourceImage = value + treeNodesInfoVM.Nogging.PreviewResourceImage;
-            treeNodesInfoVM.Nogging2.PreviewResourceImage = value + treeNodesInfoVM.Nogging2.PreviewResourceImage;
-            treeNodesInfoVM.VerticalNogging.PreviewResourceImage = value + treeNodesInfoVM.VerticalNogging.PreviewResourceImage;
+            string prefix = "Floor";
+            treeNodesInfoVM.WallFraming.PreviewResourceImage = prefix + treeNodesInfoVM.WallFraming.PreviewResourceImage;
+            treeNodesInfoVM.WindowFraming.PreviewResourceImage = prefix + treeNodesInfoVM.WindowFraming.PreviewResourceImage;
+            treeNodesInfoVM.DoorFraming.PreviewResourceImage = prefix + treeNodesInfoVM.DoorFraming.PreviewResourceImage;
+            treeNodesInfoVM.OpeningFraming.PreviewResourceImage = prefix + treeNodesInfoVM.OpeningFraming.PreviewResourceImage;
+            treeNodesInfoVM.LConnection.PreviewResourceImage = prefix + treeNodesInfoVM.LConnection.PreviewResourceImage;
+            treeNodesInfoVM.TConnection.PreviewResourceImage = prefix + treeNodesInfoVM.TConnection.PreviewResourceImage;
+            treeNodesInfoVM.FConnection.PreviewResourceImage = prefix + treeNodesInfoVM.FConnection.PreviewResourceImage;
+            treeNodesInfoVM.VConnection.PreviewResourceImage = prefix + treeNodesInfoVM.VConnection.PreviewResourceImage;
+            treeNodesInfoVM.Ridge.PreviewResourceImage = prefix + treeNodesInfoVM.Ridge.PreviewResourceImage;
+            treeNodesInfoVM.Nogging.PreviewResourceImage = prefix + treeNodesInfoVM.Nogging.PreviewResourceImage;
+            treeNodesInfoVM.Nogging2.PreviewResourceImage = prefix + treeNodesInfoVM.Nogging2.PreviewResourceImage;
+            treeNodesInfoVM.VerticalNogging.PreviewResourceImage = prefix + treeNodesInfoVM.VerticalNogging.PreviewResourceImage;
             treeNodesInfoVM.Brace.PreviewResourceImage = treeNodesInfoVM.Brace.PreviewResourceImage;
             return treeNodesInfoVM;
         }
@@ -941,25 +941,25 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
         /// </summary>
         public string GetPreviewImage(string tag, StudType studType)
         {
-            string text = "";
+            string prefix = "";
             // Siding shares the Log pictures. Wood is prefixed "Floor" only on a non-wall host.
             // Any other configuration type gets no prefix.
             switch (Ct)
             {
                 case FensaRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config.ConfigurationType.VerticalSiding:
-                    text = "VerticalSiding";
+                    prefix = "VerticalSiding";
                     break;
                 case FensaRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config.ConfigurationType.WoodLog:
                 case FensaRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config.ConfigurationType.Siding:
-                    text = "Log";
+                    prefix = "Log";
                     break;
                 case FensaRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config.ConfigurationType.Batting:
-                    text = "Batten";
+                    prefix = "Batten";
                     break;
                 case FensaRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config.ConfigurationType.Wood:
                     if (Ft != FrameHostType.WallFrame)
                     {
-                        text = "Floor";
+                        prefix = "Floor";
                     }
                     break;
             }
@@ -973,23 +973,23 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
                         {
                             case StudType.HeaderStud:
                             case StudType.TopSupportHeaderStud:
-                                return text + "WindowFraming_Header";
+                                return prefix + "WindowFraming_Header";
                             case StudType.KingStud:
-                                return text + "WindowFraming_King_Studs";
+                                return prefix + "WindowFraming_King_Studs";
                             case StudType.SillStud:
-                                return text + "WindowFraming_Sill";
+                                return prefix + "WindowFraming_Sill";
                             case StudType.TrimmerStud:
-                                return text + "WindowFraming_Trimmer_Studs";
+                                return prefix + "WindowFraming_Trimmer_Studs";
                             case StudType.TopTrimmerStud:
-                                return text + "WindowFraming_Top_Trimmer_Studs";
+                                return prefix + "WindowFraming_Top_Trimmer_Studs";
                             case StudType.BottomCripleStud:
-                                return text + "WindowFraming_Bottom_Cripple_Studs";
+                                return prefix + "WindowFraming_Bottom_Cripple_Studs";
                             case StudType.TopCrippleStud:
-                                return text + "WindowFraming_Top_Cripple_Studs";
+                                return prefix + "WindowFraming_Top_Cripple_Studs";
                             case StudType.BottomTrimmerStud:
-                                return text + "WindowFraming_Bottom_Trimmer_Studs";
+                                return prefix + "WindowFraming_Bottom_Trimmer_Studs";
                             // Unlisted stud types return the node's stored preview name as it is,
-                            // without the prefix in text.
+                            // without the prefix.
                             default:
                                 return WindowFraming.PreviewResourceImage;
                         }
@@ -998,19 +998,19 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
                         {
                             case StudType.HeaderStud:
                             case StudType.TopSupportHeaderStud:
-                                return text + "DoorFraming_Header";
+                                return prefix + "DoorFraming_Header";
                             case StudType.KingStud:
-                                return text + "DoorFraming_King_Studs";
+                                return prefix + "DoorFraming_King_Studs";
                             // A door sill uses the window sill picture. Door has no bottom cripple
                             // or bottom trimmer case, so those stud types fall to the default.
                             case StudType.SillStud:
-                                return text + "WindowFraming_Sill";
+                                return prefix + "WindowFraming_Sill";
                             case StudType.TrimmerStud:
-                                return text + "DoorFraming_Trimmer_Studs";
+                                return prefix + "DoorFraming_Trimmer_Studs";
                             case StudType.TopTrimmerStud:
-                                return text + "DoorFraming_Top_Trimmer_Studs";
+                                return prefix + "DoorFraming_Top_Trimmer_Studs";
                             case StudType.TopCrippleStud:
-                                return text + "DoorFraming_Top_Cripple_Studs";
+                                return prefix + "DoorFraming_Top_Cripple_Studs";
                             default:
                                 return DoorFraming.PreviewResourceImage;
                         }
@@ -1018,7 +1018,7 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
                         switch (studType)
                         {
                             case StudType.TopStud:
-                                return text + "WallFraming_Top_Plate";
+                                return prefix + "WallFraming_Top_Plate";
                             case StudType.BottomStud:
                                 // Only a bottom plate looks at the tag, to pick the cut or not-cut
                                 // picture. The tag must match these strings exactly, including the
@@ -1026,20 +1026,20 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
                                 switch (tag)
                                 {
                                     case "Bottom_Plate_Cut":
-                                        return text + "WallFraming_Bottom_Plate_Cut";
+                                        return prefix + "WallFraming_Bottom_Plate_Cut";
                                     case "Bottom_Plate__Not_Cut":
-                                        return text + "WallFraming_Bottom_Plate__Not_Cut";
+                                        return prefix + "WallFraming_Bottom_Plate__Not_Cut";
                                     default:
-                                        return text + "WallFraming_Bottom_Plate";
+                                        return prefix + "WallFraming_Bottom_Plate";
                                 }
                             case StudType.NoggingStud:
                                 // For nogging studs the tag itself is the part name, so callers
                                 // pass the full key after the prefix.
-                                return text + tag;
+                                return prefix + tag;
                             case StudType.VerticalStud:
-                                return text + "WallFraming_Vertical_Stud";
+                                return prefix + "WallFraming_Vertical_Stud";
                             default:
-                                return text + "OpeningFrame";
+                                return prefix + "OpeningFrame";
                         }
                 }
             }
@@ -1065,7 +1065,7 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
                     {
                         try
                         {
-                            if (treeTab?.RuleParamProvider == null || !(treeTab.TAG != "DetailsOnHorElements") || !(treeTab.TAG != "VerHoleElements") || !(treeTab.TAG != "DetailsOnStud") || !(treeTab.TAG != "AdditionalDetails") || !(treeTab.TAG != "HorAdditionalElements"))
+                            if (treeTab?.RuleParamProvider == null || treeTab.TAG == "DetailsOnHorElements" || treeTab.TAG == "VerHoleElements" || treeTab.TAG == "DetailsOnStud" || treeTab.TAG == "AdditionalDetails" || treeTab.TAG == "HorAdditionalElements")
                             {
                                 continue;
                             }
@@ -1086,39 +1086,39 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
                                     // The name is rebuilt from GetTabName before the index suffix
                                     // is appended, so calling this again does not double the
                                     // suffix.
-                                    if (item is NoggingInfoVM)
+                                    if (item is NoggingInfoVM noggingInfo)
                                     {
-                                        item.DisplayName += NoggingInfoVM.GetRomanNumberFromIndexSkipFirst((item as NoggingInfoVM).Index);
+                                        item.DisplayName += NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(noggingInfo.Index);
                                     }
-                                    if (item is NoggingBlockVm)
+                                    if (item is NoggingBlockVm noggingBlock)
                                     {
-                                        item.DisplayName += (item as NoggingBlockVm).GetIndexString();
+                                        item.DisplayName += noggingBlock.GetIndexString();
                                     }
                                 }
-                                if (!(item is DoubleTabOpeningRuleParameterProviderBase))
+                                if (!(item is DoubleTabOpeningRuleParameterProviderBase doubleTabProvider))
                                 {
                                     continue;
                                 }
                                 try
                                 {
-                                    foreach (RuleParameterExtended ruleParameter in (item as DoubleTabOpeningRuleParameterProviderBase).RuleParameters)
+                                    foreach (RuleParameterExtended ruleParameter in doubleTabProvider.RuleParameters)
                                     {
                                         // Only rule parameters whose value is a provider
                                         // collection hold nested tabs; the others are passed over.
-                                        if (ruleParameter.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> observableCollectionEx2)
+                                        if (ruleParameter.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> nestedProviders)
                                         {
-                                            foreach (IRuleParameterExtendedProvider item2 in observableCollectionEx2)
+                                            foreach (IRuleParameterExtendedProvider nestedItem in nestedProviders)
                                             {
-                                                if (item2 != null && item2.TAG != "CustomHeaderSill" && item2.TAG != "CustomDisplayName")
+                                                if (nestedItem != null && nestedItem.TAG != "CustomHeaderSill" && nestedItem.TAG != "CustomDisplayName")
                                                 {
-                                                    item2.DisplayName = GetTabName(Ct, item2.TAG, item2.GroupName, item2.StudsType, mt);
-                                                    if (item2 is NoggingInfoVM)
+                                                    nestedItem.DisplayName = GetTabName(Ct, nestedItem.TAG, nestedItem.GroupName, nestedItem.StudsType, mt);
+                                                    if (nestedItem is NoggingInfoVM nestedNoggingInfo)
                                                     {
-                                                        item2.DisplayName += NoggingInfoVM.GetRomanNumberFromIndexSkipFirst((item2 as NoggingInfoVM).Index);
+                                                        nestedItem.DisplayName += NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(nestedNoggingInfo.Index);
                                                     }
-                                                    if (item2 is NoggingBlockVm)
+                                                    if (nestedItem is NoggingBlockVm nestedNoggingBlock)
                                                     {
-                                                        item2.DisplayName += (item2 as NoggingBlockVm).GetIndexString();
+                                                        nestedItem.DisplayName += nestedNoggingBlock.GetIndexString();
                                                     }
                                                 }
                                             }
@@ -1154,10 +1154,10 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
             {
                 if (st != StudType.INVALID)
                 {
-                    string name_by_type_and_config = StudTypeUtilities.GetEnumName(st, ct, mt, tabTag);
-                    if (!string.IsNullOrWhiteSpace(name_by_type_and_config))
+                    string nameByTypeAndConfig = StudTypeUtilities.GetEnumName(st, ct, mt, tabTag);
+                    if (!string.IsNullOrWhiteSpace(nameByTypeAndConfig))
                     {
-                        return name_by_type_and_config;
+                        return nameByTypeAndConfig;
                     }
                 }
             }
