@@ -5,10 +5,10 @@ namespace FensaRa.Revit.FramingExtensions4D.Classes.Utils;
 public static class LeftRightSetterFactory
 {
     public static ILeftRightSetter Create(bool bottom, bool rotateBySlope, XYZ bottomToTopDirection, bool miter,
-        bool isertRidges, bool applyMitterOffToWallToolMitterTopBottomPlates)
+        bool insertRidges, bool applyMitterOffToWallToolMitterTopBottomPlates)
     {
         // With ridges on, the mitre flags are ignored and ends are always marked by pitch.
-        if (!isertRidges)
+        if (!insertRidges)
         {
             if (miter || !applyMitterOffToWallToolMitterTopBottomPlates)
             {

@@ -14,10 +14,10 @@ namespace FensaRa.Revit.FramingExtensions4D.Classes.Profile.ArcModel
             if (LocationUtils.GetLocationCurveCurve(frameHost.ParentHost) is Arc arc)
             {
                 // Both vectors are taken at the given point, so they change along the arc.
-                XYZ tangetVectorAtPoint = CurveUtils.GetArcTangetVectorAtPoint(arc, point);
+                XYZ tangentVectorAtPoint = CurveUtils.GetArcTangetVectorAtPoint(arc, point);
                 XYZ normalVectorAtPoint = CurveUtils.GetArcNormalAtPoint(arc, point);
 
-                return new FrameBasePlaneVectors(tangetVectorAtPoint, normalVectorAtPoint);
+                return new FrameBasePlaneVectors(tangentVectorAtPoint, normalVectorAtPoint);
             }
             else
             {
