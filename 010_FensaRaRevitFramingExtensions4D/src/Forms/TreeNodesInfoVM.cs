@@ -709,131 +709,131 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
         /// TreeNodeInfoVM objects, so editing a node through one shows through the other. A null
         /// target is ignored.
         /// </summary>
-        public void SetTo(TreeNodesInfoVM TreeInfo)
+        public void SetTo(TreeNodesInfoVM treeInfo)
         {
-            if (TreeInfo != null)
+            if (treeInfo != null)
             {
-                TreeInfo.Ct = Ct;
-                TreeInfo.Ft = Ft;
-                TreeInfo.CommonSettings = CommonSettings;
-                TreeInfo.WallFraming = WallFraming;
-                TreeInfo.WindowFraming = WindowFraming;
-                TreeInfo.DoorFraming = DoorFraming;
-                TreeInfo.OpeningFraming = OpeningFraming;
-                TreeInfo.LConnection = LConnection;
-                TreeInfo.TConnection = TConnection;
-                TreeInfo.FConnection = FConnection;
-                TreeInfo.VConnection = VConnection;
-                TreeInfo.Ridge = Ridge;
-                TreeInfo.Nogging = Nogging;
-                TreeInfo.Nogging2 = Nogging2;
-                TreeInfo.VerticalNogging = VerticalNogging;
-                TreeInfo.Brace = Brace;
-                TreeInfo.CutOpenings = CutOpenings;
-                TreeInfo.HorAdditionalElements = HorAdditionalElements;
-                TreeInfo.VerAdditionalElements = VerAdditionalElements;
-                TreeInfo.VertHolesElements = VertHolesElements;
-                TreeInfo.DetailsOnHorElements = DetailsOnHorElements;
-                TreeInfo.DetailsOnStud = DetailsOnStud;
+                treeInfo.Ct = Ct;
+                treeInfo.Ft = Ft;
+                treeInfo.CommonSettings = CommonSettings;
+                treeInfo.WallFraming = WallFraming;
+                treeInfo.WindowFraming = WindowFraming;
+                treeInfo.DoorFraming = DoorFraming;
+                treeInfo.OpeningFraming = OpeningFraming;
+                treeInfo.LConnection = LConnection;
+                treeInfo.TConnection = TConnection;
+                treeInfo.FConnection = FConnection;
+                treeInfo.VConnection = VConnection;
+                treeInfo.Ridge = Ridge;
+                treeInfo.Nogging = Nogging;
+                treeInfo.Nogging2 = Nogging2;
+                treeInfo.VerticalNogging = VerticalNogging;
+                treeInfo.Brace = Brace;
+                treeInfo.CutOpenings = CutOpenings;
+                treeInfo.HorAdditionalElements = HorAdditionalElements;
+                treeInfo.VerAdditionalElements = VerAdditionalElements;
+                treeInfo.VertHolesElements = VertHolesElements;
+                treeInfo.DetailsOnHorElements = DetailsOnHorElements;
+                treeInfo.DetailsOnStud = DetailsOnStud;
             }
         }
         /// <summary>
         /// Pushes each node onto the first tab whose TAG matches. Tabs with other TAGs, and later
         /// tabs with a repeated TAG, are left alone. Each lookup has its own catch, so a failure
-        /// skips just that node. A null TreeTabs makes FirstOrDefault throw in every step, which
+        /// skips just that node. A null treeTabs makes FirstOrDefault throw in every step, which
         /// leaves all tabs untouched.
         /// </summary>
-        internal void SetTo(ObservableCollectionEx<NameIRuleParameterProviderExtended> TreeTabs)
+        internal void SetTo(ObservableCollectionEx<NameIRuleParameterProviderExtended> treeTabs)
         {
             try
             {
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "CommonSettings"), CommonSettings);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "CommonSettings"), CommonSettings);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "WallFraming"), WallFraming);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "WallFraming"), WallFraming);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "WindowFraming"), WindowFraming);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "WindowFraming"), WindowFraming);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "DoorFraming"), DoorFraming);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "DoorFraming"), DoorFraming);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "OpeningFraming"), OpeningFraming);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "OpeningFraming"), OpeningFraming);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "LConnection"), LConnection);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "LConnection"), LConnection);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "TConnection"), TConnection);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "TConnection"), TConnection);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "FConnection"), FConnection);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "FConnection"), FConnection);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "VConnection"), VConnection);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "VConnection"), VConnection);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "Ridge"), Ridge);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "Ridge"), Ridge);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "Nogging"), Nogging);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "Nogging"), Nogging);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "Nogging2"), Nogging2);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "Nogging2"), Nogging2);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "VerticalNogging"), VerticalNogging);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "VerticalNogging"), VerticalNogging);
                 }
                 catch
                 {
@@ -842,42 +842,42 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
                 // so one node can feed two tabs.
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "Bridging"), Nogging);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "Bridging"), Nogging);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "Bridging2"), Nogging2);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "Bridging2"), Nogging2);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "CutOpenings"), CutOpenings);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "CutOpenings"), CutOpenings);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "Brace"), Brace);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "Brace"), Brace);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "HorAdditionalElements"), HorAdditionalElements);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "HorAdditionalElements"), HorAdditionalElements);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "VerAdditionalElements"), VerAdditionalElements);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "VerAdditionalElements"), VerAdditionalElements);
                 }
                 catch
                 {
@@ -885,21 +885,21 @@ namespace FensaRa.Revit.FramingExtensions4D.Forms
                 try
                 {
                     // The tab TAG here is "VerHoleElements", which differs from the property name.
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "VerHoleElements"), VertHolesElements);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "VerHoleElements"), VertHolesElements);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "DetailsOnHorElements"), DetailsOnHorElements);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "DetailsOnHorElements"), DetailsOnHorElements);
                 }
                 catch
                 {
                 }
                 try
                 {
-                    SetTo(Enumerable.FirstOrDefault<NameIRuleParameterProviderExtended>(TreeTabs, (NameIRuleParameterProviderExtended x) => x.TAG == "DetailsOnStud"), DetailsOnStud);
+                    SetTo(treeTabs.FirstOrDefault(x => x.TAG == "DetailsOnStud"), DetailsOnStud);
                 }
                 catch
                 {
