@@ -281,7 +281,7 @@ namespace FensaRa.Utilities.AppDomainUtils
 		{
 			try
 			{
-				Parameter parameter = component.Parameters.Find((Parameter x) => x.Key == "AppGuid");
+				Parameter parameter = component.Parameters.Find(x => x.Key == "AppGuid");
 				if (parameter != null && !string.IsNullOrWhiteSpace(parameter.Value))
 				{
 					string value = GetValue(parameter.Value + "HelpUrl", "");
