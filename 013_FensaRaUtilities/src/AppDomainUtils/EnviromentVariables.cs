@@ -11,7 +11,7 @@ namespace FensaRa.Utilities.AppDomainUtils
         /// </summary>
         public static Dictionary<string, string> GetEnvironmentVariables()
         {
-            return System.Environment.GetEnvironmentVariables().Cast<System.Collections.DictionaryEntry>().ToDictionary(kvp => (string)kvp.Key, kvp => (string)kvp.Value);
+            return System.Environment.GetEnvironmentVariables().Cast<System.Collections.DictionaryEntry>().ToDictionary(entry => (string)entry.Key, entry => (string)entry.Value);
         }
     }
 }
